@@ -619,6 +619,7 @@ namespace FenveNia
             // 
             // timer
             // 
+            timer.Enabled = true;
             timer.Interval = 1000;
             timer.Tick += new System.EventHandler(this.timer_Tick);
             // 
