@@ -73,10 +73,7 @@ namespace FenveNia.Tests
         {
             string trace = Ui.Trace();
             frmMain main = Ui.ShowMain();
-            Track.Track strip = Ui.Strip(main, 1);
-            Ui.Load(Ui.Row(main, 1), Ui.Wav(2000));
-            Ui.HandOver(main);
-            Ui.Click(strip, "lblIn1");
+            Track.Track strip = Ui.Patch(main, 1, 1);
 
             Ui.Get<TrackBar>(strip, "volMain").Value = 1000;
             Assert.Equal("100", Ui.Get<Label>(strip, "lblVolMain").Text);
@@ -102,10 +99,7 @@ namespace FenveNia.Tests
         {
             string trace = Ui.Trace();
             frmMain main = Ui.ShowMain();
-            Track.Track strip = Ui.Strip(main, 2);
-            Ui.Load(Ui.Row(main, 1), Ui.Wav(2000));
-            Ui.HandOver(main);
-            Ui.Click(strip, "lblIn1");
+            Track.Track strip = Ui.Patch(main, 2, 1);
             Ui.Get<TrackBar>(strip, "volMain").Value = 1000;
 
             Ui.Press(strip, "lblMute");
@@ -180,10 +174,7 @@ namespace FenveNia.Tests
         {
             string trace = Ui.Trace();
             frmMain main = Ui.ShowMain();
-            Track.Track strip = Ui.Strip(main, 9);
-            Ui.Load(Ui.Row(main, 1), Ui.Wav(2000));
-            Ui.HandOver(main);
-            Ui.Click(strip, "lblIn1");
+            Track.Track strip = Ui.Patch(main, 9, 1);
             Ui.Get<TrackBar>(strip, "volMain").Value = 1000;
 
             var knobs = new[] { "volMaster", "volMasterMain", "volMasterAux1", "volMasterAux2", "volMasterAux3", "volMasterSolo" };
@@ -223,8 +214,7 @@ namespace FenveNia.Tests
         public void ResetConsolePutsEveryControlBack()
         {
             frmMain main = Ui.ShowMain();
-            Track.Track strip = Ui.Strip(main, 6);
-            Ui.Click(strip, "lblIn4");
+            Track.Track strip = Ui.Patch(main, 6, 4);
             Ui.Get<TrackBar>(strip, "volMain").Value = 700;
             Ui.Get<KnobControl.KnobControl>(strip, "volPAN").Value = 100;
             Ui.Get<KnobControl.KnobControl>(strip, "volAux1").Value = 300;
@@ -246,6 +236,10 @@ namespace FenveNia.Tests
             Assert.Equal("80", Ui.Get<Label>(main, "lblAux2").Text);
             Assert.Equal(0, strip.OutputSurce);
             Assert.Equal(Color.Yellow, Ui.Get<Label>(main, "lblOut0").BackColor);
+            Assert.False(Ui.Device(strip).IsOpen);
+
+            Ui.Click(strip, "lblIn4");
+            Assert.True(Ui.Device(strip).IsOpen);
             main.Close();
         }
 
@@ -254,10 +248,7 @@ namespace FenveNia.Tests
         {
             frmMain main = Ui.ShowMain();
             frmInputs inputs = Ui.Get<frmInputs>(main, "loFrmInputs");
-            Track.Track strip = Ui.Strip(main, 2);
-            Ui.Load(Ui.Row(main, 6), Ui.Wav(2000));
-            Ui.HandOver(main);
-            Ui.Click(strip, "lblIn6");
+            Track.Track strip = Ui.Patch(main, 2, 6);
             Assert.True(Ui.Device(strip).IsOpen);
 
             Ui.Get<ToolStripMenuItem>(main, "mnuResetInputs").PerformClick();
@@ -274,13 +265,9 @@ namespace FenveNia.Tests
         {
             frmMain main = Ui.ShowMain();
             Player row = Ui.Row(main, 1);
-            Track.Track strip = Ui.Strip(main, 1);
-            Ui.Click(strip, "lblIn1");
-            Ui.Load(row, Ui.Wav(20000));
-            Ui.Click(row, "picPlayPause");
-            Ui.HandOver(main);
+            Track.Track strip = Ui.Patch(main, 1, 1, true);
 
-            Ui.Device(strip).SeekToPosition(10000);
+            Ui.Device(strip).SeekToPosition(1900);
             Ui.Pump(1300);
 
             int lag = row.CurrentPosition() - Convert.ToInt32(Ui.Device(strip).GetCurrentPosition());
@@ -293,11 +280,7 @@ namespace FenveNia.Tests
         {
             frmMain main = Ui.ShowMain();
             Player row = Ui.Row(main, 1);
-            Track.Track strip = Ui.Strip(main, 1);
-            Ui.Click(strip, "lblIn1");
-            Ui.Load(row, Ui.Wav(5000));
-            Ui.Click(row, "picPlayPause");
-            Ui.HandOver(main);
+            Track.Track strip = Ui.Patch(main, 1, 1, true);
             Assert.True(Ui.Device(strip).IsOpen);
 
             main.Close();

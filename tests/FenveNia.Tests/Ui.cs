@@ -122,6 +122,20 @@ namespace FenveNia.Tests
             Get<ToolStripButton>(main, "mnuInputsWin").PerformClick();
         }
 
+        /// <summary>
+        /// Selects the row on the strip, loads a 2 s WAV file into the row, plays it if asked and
+        /// hands the rows to the tracks.
+        /// </summary>
+        public static Track.Track Patch(frmMain main, int strip, int row, bool play = false)
+        {
+            Click(Strip(main, strip), "lblIn" + row);
+            Load(Row(main, row), Wav(2000));
+            if (play)
+                Click(Row(main, row), "picPlayPause");
+            HandOver(main);
+            return Strip(main, strip);
+        }
+
         public static frmMain ShowMain()
         {
             frmMain main = new frmMain();
