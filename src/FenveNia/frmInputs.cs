@@ -130,7 +130,8 @@ namespace FenveNia
             this.player7 = new FenveNia.Player();
             this.player8 = new FenveNia.Player();
             this.player9 = new FenveNia.Player();
-            this.player10 = new FenveNia.Player();            this.butPlayAll = new System.Windows.Forms.Button();
+            this.player10 = new FenveNia.Player();
+            this.butPlayAll = new System.Windows.Forms.Button();
             this.butStopAll = new System.Windows.Forms.Button();
             this.tmrPositions = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
@@ -248,7 +249,8 @@ namespace FenveNia
             this.Controls.Add(this.player7);
             this.Controls.Add(this.player8);
             this.Controls.Add(this.player9);
-            this.Controls.Add(this.player10);            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Controls.Add(this.player10);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmInputs";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Inputs";
