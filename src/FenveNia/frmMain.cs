@@ -380,6 +380,7 @@ namespace FenveNia
 			
 			// Selecting Main through the setter also pushes bus 0 to all tracks. The lines that
 			// follow light its label, because the setter leaves it grey.
+			soloBus = false;
 			this.OutputSurce = 0;
 			lblOut0.BackColor = Color.Yellow;
 			lblOut0.ForeColor = Color.Black;

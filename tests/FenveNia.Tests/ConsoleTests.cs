@@ -223,6 +223,7 @@ namespace FenveNia.Tests
             Ui.Get<KnobControl.KnobControl>(main, "volMaster").Value = 10;
             Ui.Get<KnobControl.KnobControl>(main, "volMasterAux2").Value = 10;
             Ui.Click(main, "lblOut3");
+            Ui.Press(strip, "lblSolo");
 
             Ui.Get<ToolStripMenuItem>(main, "mnuResetConsole").PerformClick();
 
@@ -238,6 +239,8 @@ namespace FenveNia.Tests
             Assert.Equal(Color.Yellow, Ui.Get<Label>(main, "lblOut0").BackColor);
             Assert.False(Ui.Device(strip).IsOpen);
 
+            Ui.Click(main, "lblOut1");
+            Assert.Equal(Color.Cyan, Ui.Get<Label>(main, "lblOut1").BackColor);
             Ui.Click(strip, "lblIn4");
             Assert.True(Ui.Device(strip).IsOpen);
             main.Close();
