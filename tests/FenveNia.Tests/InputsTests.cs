@@ -30,7 +30,7 @@ namespace FenveNia.Tests
         {
             frmMain main = Ui.ShowMain();
             Player row = Ui.Row(main, 2);
-            string text = Path.GetTempFileName();
+            string text = Path.Combine(Ui.Folder, "text.txt");
             File.WriteAllText(text, "not audio");
             string message = null;
 

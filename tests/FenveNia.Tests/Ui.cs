@@ -19,6 +19,12 @@ namespace FenveNia.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
+        /// <summary>
+        /// A folder that holds only the tests' own files. Mono's file dialog makes thumbnails of the
+        /// images in the folder it shows and can deadlock when Open is clicked meanwhile.
+        /// </summary>
+        public static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
         public static T Get<T>(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -84,11 +90,12 @@ namespace FenveNia.Tests
         }
 
         /// <summary>
-        /// Clicks the row's Load button and picks path in its file dialog.
+        /// Clicks the row's Load button and picks path in its file dialog, which starts in Folder.
         /// </summary>
         public static void Load(Player row, string path)
         {
             OpenFileDialog dialog = Get<OpenFileDialog>(row, "openFileDialog");
+            dialog.InitialDirectory = Folder;
             Answer("Open", f =>
             {
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
@@ -149,7 +156,7 @@ namespace FenveNia.Tests
         /// </summary>
         public static string Wav(int ms)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".wav");
+            string path = Path.Combine(Folder, Guid.NewGuid() + ".wav");
             using (BinaryWriter w = new BinaryWriter(File.Create(path)))
             {
                 int size = ms * 8;
