@@ -41,6 +41,10 @@ namespace FenveNia
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                mci.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -1366,6 +1366,7 @@ namespace FenveNia
             {
                 track.CalculateAndDraw();
             }
+            loFrm.Dispose();
         }
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {

@@ -84,6 +84,8 @@ namespace KnobControl
                 g.DrawArc(darkpen, temp, -45, 180);
                 g.DrawArc(lightpen, temp, 135, 180);
             }
+            lightpen.Dispose();
+            darkpen.Dispose();
         }
     }
 }

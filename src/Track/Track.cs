@@ -550,6 +550,7 @@ namespace Track
 				if (components != null) {
 					components.Dispose();
 				}
+				mci.Dispose();
 			}
 			base.Dispose(disposing);
 		}
