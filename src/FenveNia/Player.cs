@@ -373,8 +373,7 @@ namespace FenveNia
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 lblPath.Text = openFileDialog.FileName;
-                // With no backslash, LastIndexOf gives -1 and the whole path is kept.
-                lblFileName.Text = openFileDialog.FileName.Substring(openFileDialog.FileName.LastIndexOf(@"\") + 1);
+                lblFileName.Text = System.IO.Path.GetFileName(openFileDialog.FileName);
 
                 // Closes any file already open so the device is free before the next Open.
                 PlayState = 0;

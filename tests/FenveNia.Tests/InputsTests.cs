@@ -19,7 +19,7 @@ namespace FenveNia.Tests
 
             Assert.Equal("Signal 1", row.lblSignal.Text);
             Assert.Equal(wav, row.lblPath.Text);
-            Assert.Equal(wav, row.lblFileName.Text);
+            Assert.Equal(Path.GetFileName(wav), row.lblFileName.Text);
             Assert.Equal("3000", Ui.Get<Label>(row, "lLength").Text);
             Assert.Equal("Stopped", row.lblPlayState.Text);
             main.Close();
