@@ -305,7 +305,7 @@ namespace Track
 		public void TrackColor(Color _Color)
 		{
 			this.lblIn.BackColor = _Color;
-			lblIn0.BackColor = _Color;
+			this.panelInput.Controls["lblIn" + this._InputSurce].BackColor = _Color;
 			this.txtIn.BackColor = _Color;
 		}
 

@@ -195,10 +195,12 @@ namespace FenveNia.Tests
         public void ColorsWindowRecoloursTheTracks()
         {
             frmMain main = Ui.ShowMain();
+            Ui.Click(Ui.Strip(main, 2), "lblIn5");
             Ui.Answer("Colors", f =>
             {
                 Assert.Equal(Color.LightSkyBlue, ((frmColors)f).lblTrackColor3.BackColor);
                 ((frmColors)f).lblTrackColor3.BackColor = Color.Red;
+                ((frmColors)f).lblTrackColor2.BackColor = Color.Blue;
                 f.Close();
             });
 
@@ -207,6 +209,9 @@ namespace FenveNia.Tests
             Assert.Equal(Color.Red, Ui.Strip(main, 3).lblIn.BackColor);
             Assert.Equal(Color.Red, Ui.Get<Label>(Ui.Strip(main, 3), "lblIn0").BackColor);
             Assert.Equal(Color.Orange, Ui.Strip(main, 1).lblIn.BackColor);
+            // A strip on a source lights that source's button, not OFF, in its new colour.
+            Assert.Equal(Color.Blue, Ui.Get<Label>(Ui.Strip(main, 2), "lblIn5").BackColor);
+            Assert.NotEqual(Color.Blue, Ui.Get<Label>(Ui.Strip(main, 2), "lblIn0").BackColor);
             main.Close();
         }
 
