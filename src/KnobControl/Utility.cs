@@ -25,8 +25,7 @@ namespace KnobControl
             {
                 b = (byte)(c.B - d);
             }
-            Color retColor = Color.FromArgb(r,g,b);
-            return retColor;
+            return Color.FromArgb(r, g, b);
         }
         /// <summary>
         /// Adds d to each channel, capped at 255, and drops alpha. The sum is computed as int, so
@@ -50,8 +49,7 @@ namespace KnobControl
             {
                 b = (byte)(c.B + d);
             }
-            Color retColor = Color.FromArgb(r, g, b);
-            return retColor;
+            return Color.FromArgb(r, g, b);
         }
 
         /// <summary>
