@@ -73,17 +73,17 @@ namespace KnobControl
         /// </summary>
         public static void DrawInsetCircle(ref Graphics g, Rectangle r, Pen p)
         {
-            Pen lightpen = new Pen(getDarkColor(p.Color, 50));
-            Pen darkpen = new Pen(getLightColor(p.Color, 50));
+            Pen darkpen = new Pen(getDarkColor(p.Color, 50));
+            Pen lightpen = new Pen(getLightColor(p.Color, 50));
 
             for (int offset = 0; offset < p.Width; offset++)
             {
                 Rectangle temp = new Rectangle(r.X + offset, r.Y + offset, r.Width - offset * 2, r.Height - offset * 2);
-                g.DrawArc(darkpen, temp, -45, 180);
-                g.DrawArc(lightpen, temp, 135, 180);
+                g.DrawArc(lightpen, temp, -45, 180);
+                g.DrawArc(darkpen, temp, 135, 180);
             }
-            lightpen.Dispose();
             darkpen.Dispose();
+            lightpen.Dispose();
         }
     }
 }
