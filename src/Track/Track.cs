@@ -101,8 +101,8 @@ namespace Track
 						mci.SetVolume(volume, this.volPAN.Value - 1000);
 
 					} else {
-						int volume2 = ((_MastVol * mainVol) / 100);
-						mci.SetVolume(volume2, 0);
+						volume = ((_MastVol * mainVol) / 100);
+						mci.SetVolume(volume, 0);
 					}
 
 				} else {
@@ -145,7 +145,7 @@ namespace Track
 			get { return this._Paths; }
 			set
 			{
-				this._Paths = (string[])value;
+				this._Paths = value;
 
 				try {
 					// The label is written only when the path changes; a short array or a null
@@ -162,7 +162,7 @@ namespace Track
 			get { return _PlayState; }
 			set
 			{
-				_PlayState = (string[])value;
+				_PlayState = value;
 
 				// Play state commands are ignored while no media is open; a state string other
 				// than the three listed changes nothing.
@@ -186,7 +186,7 @@ namespace Track
 		{
 			get { return _Position; }
 			set {
-				_Position = (int[])value;
+				_Position = value;
 
 				try
 				{
