@@ -282,9 +282,9 @@ namespace FenveNia
             int gg = 0;
             int bb = 0;
 
-            int r = 0;
-            int no = 0;
-            int yes = 0;
+            int c = 0;
+            int m = 0;
+            int y = 0;
             int cyan = 0;
             int magenta = 0;
             int yellow = 0;
@@ -294,28 +294,28 @@ namespace FenveNia
                 gg = lotrkTrack.TotalColor.G;
                 bb = lotrkTrack.TotalColor.B;
 
-                r = 1 - rr;
-                no = 1 - gg;
-                yes = 1 - bb;
+                c = 1 - rr;
+                m = 1 - gg;
+                y = 1 - bb;
 
-                int minCMY = Math.Min(Math.Min(r, yes), no);
+                int minCMY = Math.Min(Math.Min(c, y), m);
 
                 if (minCMY == 1)
                 {
-                    r = 0;
-                    no = 0;
-                    yes = 0;
+                    c = 0;
+                    m = 0;
+                    y = 0;
                 }
                 else
                 {
-                    r = (r - minCMY) / (1 - minCMY);
-                    no = (no - minCMY) / (1 - minCMY);
-                    yes = (yes - minCMY) / (1 - minCMY);
+                    c = (c - minCMY) / (1 - minCMY);
+                    m = (m - minCMY) / (1 - minCMY);
+                    y = (y - minCMY) / (1 - minCMY);
                 }
 
-                cyan |= r;
-                magenta |= no;
-                yellow |= yes;
+                cyan |= c;
+                magenta |= m;
+                yellow |= y;
             }
 
             rr = 1 - cyan;
