@@ -351,9 +351,9 @@ namespace FenveNia
 			// must paint that same colour. With no tracks in the list the result is false.
 			get
 			{
-                foreach (Track.Track lottrkTrack in _Tracks)
+                foreach (Track.Track lotrkTrack in _Tracks)
 				{
-					if (lottrkTrack.lblSolo.BackColor == Color.Orange)
+					if (lotrkTrack.lblSolo.BackColor == Color.Orange)
 						return true;
 				}
 				return false;
