@@ -60,7 +60,7 @@ namespace FenveNia
 		private System.Windows.Forms.Panel panelMasterSolo;
 		private System.Windows.Forms.Label lblMasterSolo;
 		private KnobControl.KnobControl volMasterSolo;
-        public System.Windows.Forms.Label label2;
+        public System.Windows.Forms.Label lblMasterSoloTitle;
         private System.Windows.Forms.ToolStripMenuItem mnuOptionsColors;
         private ToolStripSplitButton toolStripSplitButton1;
         private ToolStripMenuItem toolStripMenuItem1;
@@ -587,7 +587,7 @@ namespace FenveNia
             this.panelMasterSolo = new System.Windows.Forms.Panel();
             this.lblMasterSolo = new System.Windows.Forms.Label();
             this.volMasterSolo = new KnobControl.KnobControl();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblMasterSoloTitle = new System.Windows.Forms.Label();
             this.track10 = new Track.Track();
             this.track9 = new Track.Track();
             this.track8 = new Track.Track();
@@ -1014,7 +1014,7 @@ namespace FenveNia
             this.panelMasterSolo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panelMasterSolo.Controls.Add(this.lblMasterSolo);
             this.panelMasterSolo.Controls.Add(this.volMasterSolo);
-            this.panelMasterSolo.Controls.Add(this.label2);
+            this.panelMasterSolo.Controls.Add(this.lblMasterSoloTitle);
             this.panelMasterSolo.Location = new System.Drawing.Point(898, 303);
             this.panelMasterSolo.Name = "panelMasterSolo";
             this.panelMasterSolo.Size = new System.Drawing.Size(91, 72);
@@ -1049,17 +1049,17 @@ namespace FenveNia
             this.volMasterSolo.Value = 80;
             this.volMasterSolo.ValueChanged += new KnobControl.ValueChangedEventHandler(this.volMasterSolo_ValueChanged);
             // 
-            // label2
+            // lblMasterSoloTitle
             // 
-            this.label2.BackColor = System.Drawing.Color.Black;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
-            this.label2.ForeColor = System.Drawing.Color.Orange;
-            this.label2.Location = new System.Drawing.Point(0, 1);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(89, 21);
-            this.label2.TabIndex = 1;
-            this.label2.Text = "Solo Master";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblMasterSoloTitle.BackColor = System.Drawing.Color.Black;
+            this.lblMasterSoloTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F);
+            this.lblMasterSoloTitle.ForeColor = System.Drawing.Color.Orange;
+            this.lblMasterSoloTitle.Location = new System.Drawing.Point(0, 1);
+            this.lblMasterSoloTitle.Name = "lblMasterSoloTitle";
+            this.lblMasterSoloTitle.Size = new System.Drawing.Size(89, 21);
+            this.lblMasterSoloTitle.TabIndex = 1;
+            this.lblMasterSoloTitle.Text = "Solo Master";
+            this.lblMasterSoloTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // track10
             // 

@@ -16,7 +16,7 @@ namespace FenveNia.Tests
             Ui.Answer(" AMCS :: Audio Mixer - Console Simulator", f =>
             {
                 numbers = string.Join(",", Enumerable.Range(1, 10).Select(i => Ui.Get<Label>(Ui.Strip((frmMain)f, i), "lblTrackNum1").Text));
-                titles = string.Join(",", new[] { "lblOutputSel", "lblMasterAuxTitle", "label2", "lblMasterTitle", "lblMasterMainTitle" }.Select(n => Ui.Get<Label>(f, n).Text));
+                titles = string.Join(",", new[] { "lblOutputSel", "lblMasterAuxTitle", "lblMasterSoloTitle", "lblMasterTitle", "lblMasterMainTitle" }.Select(n => Ui.Get<Label>(f, n).Text));
                 toolbar = string.Join(",", Ui.Get<ToolStrip>(f, "tlsMenu").Items.Cast<ToolStripItem>().Select(i => i.Text));
                 f.Close();
             });
